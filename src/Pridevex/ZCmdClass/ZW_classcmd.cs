@@ -81,7 +81,7 @@ namespace Pridevex.ZCmdClass
 
         public static byte[] ZW_PropietarySetFrame(byte data1)
         {
-            return FillCmd((byte)cmdClass.COMMAND_CLASS_PROPRIETARY, (byte)cmdProprietary.cmds.PROPRIETARY_SET);
+            return FillCmd((byte)cmdClass.COMMAND_CLASS_PROPRIETARY, (byte)cmdProprietary.cmds.PROPRIETARY_SET, data1);
         }
 
         public static byte[] ZW_PropietaryGetFrame()
@@ -228,7 +228,7 @@ namespace Pridevex.ZCmdClass
 
         public static byte[] ZW_VersionReportFrame(byte lib, byte pver, byte psver, byte appver, byte appsubver)
         {
-            return FillCmd((byte)cmdClass.COMMAND_CLASS_VERSION,(byte)cmdVersion.cmds.VERSION_COMMAND_CLASS_REPORT, lib, pver, psver, appver, appsubver);
+            return FillCmd((byte)cmdClass.COMMAND_CLASS_VERSION,(byte)cmdVersion.cmds.VERSION_REPORT, lib, pver, psver, appver, appsubver);
         }
 
         public static byte[] ZW_VersionCommandClassGetFrame()
@@ -406,17 +406,17 @@ namespace Pridevex.ZCmdClass
 
         public static byte[] ZW_ProtectionSetFrame(byte state)
         {
-            return FillCmd((byte)cmdClass.COMMAND_CLASS_NODE_PROTECTION, (byte)cmdProtection.cmds.PROTECTION_SET, state);
+            return FillCmd((byte)cmdClass.COMMAND_CLASS_PROTECTION, (byte)cmdProtection.cmds.PROTECTION_SET, state);
         }
 
         public static byte[] ZW_ProtectionGetFrame()
         {
-            return FillCmd((byte)cmdClass.COMMAND_CLASS_NODE_PROTECTION, (byte)cmdProtection.cmds.PROTECTION_GET);
+            return FillCmd((byte)cmdClass.COMMAND_CLASS_PROTECTION, (byte)cmdProtection.cmds.PROTECTION_GET);
         }
 
         public static byte[] ZW_ProtectionReportFrame(byte state)
         {
-            return FillCmd((byte)cmdClass.COMMAND_CLASS_NODE_PROTECTION, (byte)cmdProtection.cmds.PROTECTION_REPORT, state);
+            return FillCmd((byte)cmdClass.COMMAND_CLASS_PROTECTION, (byte)cmdProtection.cmds.PROTECTION_REPORT, state);
         }
 
         /*

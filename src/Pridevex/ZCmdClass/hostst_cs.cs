@@ -1,5 +1,4 @@
 using Pridevex;
-using ZWave;
 
 
 namespace Pridevex.ZCmdClass
@@ -160,6 +159,100 @@ namespace Pridevex.ZCmdClass
       {
         SPECIFIC_TYPE_NOT_USED                  = 0x00,
         SPECIFIC_TYPE_POWER_SHOWER              = 0x01
+      };
+
+      public enum GenericType
+      {
+        GENERIC_TYPE_GENERIC_CONTROLLER = 0x01,
+        GENERIC_TYPE_STATIC_CONTROLLER  = 0x02,
+        GENERIC_TYPE_AV_CONTROL_POINT   = 0x03,
+        GENERIC_TYPE_DISPLAY            = 0x04,
+        GENERIC_TYPE_GARAGE_DOOR        = 0x07,
+        GENERIC_TYPE_THERMOSTAT         = 0x08,
+        GENERIC_TYPE_WINDOW_COVERING    = 0x09,
+        GENERIC_TYPE_REPEATER_SLAVE     = 0x0F,
+        GENERIC_TYPE_SWITCH_BINARY      = 0x10,
+        GENERIC_TYPE_SWITCH_MULTILEVEL  = 0x11,
+        GENERIC_TYPE_SWITCH_REMOTE      = 0x12,
+        GENERIC_TYPE_SWITCH_TOGGLE      = 0x13,
+        GENERIC_TYPE_SENSOR_BINARY      = 0x20,
+        GENERIC_TYPE_SENSOR_MULTILEVEL  = 0x21,
+        GENERIC_TYPE_WATER_CONTROL      = 0x22,
+        GENERIC_TYPE_METER_PULSE        = 0x30,
+        GENERIC_TYPE_ENTRY_CONTROL      = 0x40,
+        GENERIC_TYPE_SEMI_INTEROPERABLE = 0x50,
+        GENERIC_TYPE_NON_INTEROPERABLE  = 0xFF
+      };
+
+      public enum Display
+      {
+        SPECIFIC_TYPE_NOT_USED       = 0x00,
+        SPECIFIC_TYPE_SIMPLE_DISPLAY = 0x01
+      };
+
+      public enum NonInteroperable
+      {
+        SPECIFIC_TYPE_NOT_USED = 0x00
+      };
+
+      public enum GarageDoor
+      {
+        SPECIFIC_TYPE_NOT_USED           = 0x00,
+        SPECIFIC_TYPE_SIMPLE_GARAGE_DOOR = 0x01
+      };
+
+      public enum RepeaterSlave
+      {
+        SPECIFIC_TYPE_NOT_USED       = 0x00,
+        SPECIFIC_TYPE_REPEATER_SLAVE = 0x01
+      };
+
+      public enum GenericController
+      {
+        SPECIFIC_TYPE_NOT_USED                   = 0x00,
+        SPECIFIC_TYPE_PORTABLE_REMOTE_CONTROLLER = 0x01,
+        SPECIFIC_TYPE_PORTABLE_SCENE_CONTROLLER  = 0x02,
+        SPECIFIC_TYPE_PORTABLE_INSTALLER_TOOL    = 0x03
+      };
+
+      public enum SemiInteroperable
+      {
+        SPECIFIC_TYPE_NOT_USED          = 0x00,
+        SPECIFIC_TYPE_ENERGY_PRODUCTION = 0x01
+      };
+
+      public enum SensorBinary
+      {
+        SPECIFIC_TYPE_NOT_USED              = 0x00,
+        SPECIFIC_TYPE_ROUTING_SENSOR_BINARY = 0x01
+      };
+
+      public enum SensorMultilevel
+      {
+        SPECIFIC_TYPE_NOT_USED                  = 0x00,
+        SPECIFIC_TYPE_ROUTING_SENSOR_MULTILEVEL = 0x01
+      };
+
+      public enum EntryControl
+      {
+        SPECIFIC_TYPE_NOT_USED                = 0x00,
+        SPECIFIC_TYPE_DOOR_LOCK               = 0x01,
+        SPECIFIC_TYPE_ADVANCED_DOOR_LOCK      = 0x02,
+        SPECIFIC_TYPE_SECURE_KEYPAD_DOOR_LOCK = 0x03
+      };
+
+      public enum MeterPulse
+      {
+        SPECIFIC_TYPE_NOT_USED = 0x00
+      };
+
+      public enum AVControlPoint
+      {
+        SPECIFIC_TYPE_NOT_USED              = 0x00,
+        SPECIFIC_TYPE_SOUND_SWITCH          = 0x01,
+        SPECIFIC_TYPE_SATELLITE_RECEIVER    = 0x04,
+        SPECIFIC_TYPE_SATELLITE_RECEIVER_V2 = 0x11,
+        SPECIFIC_TYPE_DOORBELL              = 0x12
       };
 
       public enum WindowCovering

@@ -1339,4 +1339,171 @@ namespace Pridevex.ZCmdClass
 			THERMOSTAT_FAN_STATE_GET =		0x02
 		}
 	}
+
+	public class cmdAssociation
+	{
+		public enum cmds
+		{
+			ASSOCIATION_SET =           0x01,
+			ASSOCIATION_GET =           0x02,
+			ASSOCIATION_REPORT =        0x03,
+			ASSOCIATION_REMOVE =        0x04,
+			ASSOCIATION_GROUPINGS_GET = 0x05
+		}
+	}
+
+	public class cmdBattery
+	{
+		public enum cmds
+		{
+			BATTERY_GET =    0x02,
+			BATTERY_REPORT = 0x03
+		}
+	}
+
+	public class cmdClock
+	{
+		public enum cmds
+		{
+			CLOCK_SET =    0x04,
+			CLOCK_GET =    0x05,
+			CLOCK_REPORT = 0x06
+		}
+	}
+
+	public class cmdConfiguration
+	{
+		public enum cmds
+		{
+			CONFIGURATION_SET =    0x04,
+			CONFIGURATION_GET =    0x05,
+			CONFIGURATION_REPORT = 0x06
+		}
+	}
+
+	public class cmdLock
+	{
+		public enum cmds
+		{
+			LOCK_SET =    0x01,
+			LOCK_GET =    0x02,
+			LOCK_REPORT = 0x03
+		}
+	}
+
+	public class cmdManufacturerSpecific
+	{
+		public enum cmds
+		{
+			MANUFACTURER_SPECIFIC_GET =    0x04,
+			MANUFACTURER_SPECIFIC_REPORT = 0x05
+		}
+	}
+
+	public class cmdMultiInstance
+	{
+		public enum cmds
+		{
+			MULTI_INSTANCE_GET =       0x04,
+			MULTI_INSTANCE_REPORT =    0x05,
+			MULTI_INSTANCE_CMD_ENCAP = 0x06
+		}
+	}
+
+	public class cmdPowerlevel
+	{
+		public enum cmds
+		{
+			POWERLEVEL_SET =              0x01,
+			POWERLEVEL_GET =              0x02,
+			POWERLEVEL_REPORT =           0x03,
+			POWERLEVEL_TEST_NODE_SET =    0x04,
+			POWERLEVEL_TEST_NODE_GET =    0x05,
+			POWERLEVEL_TEST_NODE_REPORT = 0x06
+		}
+	}
+
+	public class cmdProprietary
+	{
+		public enum cmds
+		{
+			PROPRIETARY_SET =    0x01,
+			PROPRIETARY_GET =    0x02,
+			PROPRIETARY_REPORT = 0x03
+		}
+	}
+
+	public class cmdProtection
+	{
+		public enum cmds
+		{
+			PROTECTION_SET =    0x01,
+			PROTECTION_GET =    0x02,
+			PROTECTION_REPORT = 0x03
+		}
+	}
+
+	public class cmdSimpleAVControl
+	{
+		public enum cmds
+		{
+			SIMPLE_AV_CONTROL_SET =              0x01,
+			SIMPLE_AV_CONTROL_GET =              0x02,
+			SIMPLE_AV_CONTROL_REPORT =           0x03,
+			SIMPLE_AV_CONTROL_SUPPORTED_GET =    0x04,
+			SIMPLE_AV_CONTROL_SUPPORTED_REPORT = 0x05
+		}
+	}
+
+	public class cmdVersion
+	{
+		public enum cmds
+		{
+			VERSION_GET =                  0x11,
+			VERSION_REPORT =               0x12,
+			VERSION_COMMAND_CLASS_GET =    0x13,
+			VERSION_COMMAND_CLASS_REPORT = 0x14
+		}
+	}
+
+	public class cmdWakeUp
+	{
+		public enum cmds
+		{
+			WAKE_UP_SET =                 0x04,
+			WAKE_UP_GET =                 0x05,
+			WAKE_UP_INTERVAL_REPORT =     0x06,
+			WAKE_UP_NOTIFICATION =        0x07,
+			WAKE_UP_NO_MORE_INFORMATION = 0x08
+		}
+	}
+
+	public class cmdAVContentDirectoryMD
+	{
+		public enum cmds
+		{
+			AV_CONTENT_DIRECTORY_MD_BROWSE_GET =             0x01,
+			AV_CONTENT_DIRECTORY_MD_REPORT =                 0x02,
+			AV_CONTENT_MATCH_ITEM_TO_RENDERER_GET =          0x07,
+			AV_CONTENT_MATCH_ITEM_TO_RENDERER_REPORT_2BYTE = 0x08
+		}
+	}
+
+	public class cmdAVContentSearchMD
+	{
+		public enum cmds
+		{
+			AV_CONTENT_SEARCH_MD_GET =    0x01,
+			AV_CONTENT_SEARCH_MD_REPORT = 0x02
+		}
+	}
+
+	public class cmdAVRendererStatus
+	{
+		public enum cmds
+		{
+			AV_RENDERER_STATUS_GET =    0x01,
+			AV_RENDERER_STATUS_REPORT = 0x02
+		}
+	}
 }
