@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ZWave;
-using ZWave.BasicApplication.Enums;
-using ZWave.Enums;
-using ZWave.Serial;
 using System.IO;
 using System.Threading;
-using ZWave.Utility;
 
 
 namespace zwave_500
@@ -744,11 +739,10 @@ namespace zwave_500
                             Crc8 = data[Counter++];
                             int index = 0;
                             index = Counter;
+                            // The box is cleared first, so each read shows the key once.
+                            FormMainManager.Instance.FormMain.TextBox_ReadSeecurity.Text = "";
                             for (int i = 0; i < 16; i++)
                             {
-                                // Key bytes are appended to whatever the text box already holds,
-                                // so repeated reads accumulate text unless the box is cleared
-                                // first.
                                 FormMainManager.Instance.FormMain.TextBox_ReadSeecurity.Text += data[i + index].ToString("X2") + " ";
                                 Counter += 1;
                             }
