@@ -113,6 +113,7 @@ namespace zwave_500
             this.btnReadEeprom.Click += new EventHandler(SetConfigActions.OnButtonReadEepromClick);
             this.btnWriteEprom.Click += new EventHandler(SetConfigActions.OnButtonWriteEepromClick);
             this.btnSend.Click += new EventHandler(SetConfigActions.OnButtonSettingSecurityKeyClick);
+            this.Shown += new EventHandler(SetConfigActions.OnFormShow);
         }
 
         /// <summary>
@@ -185,6 +186,23 @@ namespace zwave_500
             {
                 MessageBox.Show("打开端口时错误，详细信息：" + exception.Message);
             }
+        }
+
+        /// <summary>
+        /// Settings > Exit closes the window, and FormMain_FormClosing then closes the port.
+        /// </summary>
+        private void menuItem4_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Help > About shows the title that Setup builds: tool version, port, chip type and
+        /// library version.
+        /// </summary>
+        private void menuItem2_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this.Text, "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         // 创建设置页面需要属性
@@ -1034,6 +1052,7 @@ namespace zwave_500
             // 
             this.menuItem4.Index = 2;
             this.menuItem4.Text = "&Exit";
+            this.menuItem4.Click += new EventHandler(this.menuItem4_Click);
             // 
             // menuItem1
             // 
@@ -1045,6 +1064,7 @@ namespace zwave_500
             // 
             this.menuItem2.Index = 0;
             this.menuItem2.Text = "&About";
+            this.menuItem2.Click += new EventHandler(this.menuItem2_Click);
             // 
             // groupBox1
             // 
