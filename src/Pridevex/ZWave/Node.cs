@@ -7,16 +7,14 @@ namespace Pridevex.ZWave
     /// </summary>
     public class Node
     {
-        public Node(byte id, byte basic, byte generic, byte specific)
+        public Node(byte id, byte generic, byte specific)
         {
             Id = id;
-            Basic = basic;
             Generic = generic;
             Specific = specific;
         }
 
         public byte Id { get; }
-        public byte Basic { get; }
         public byte Generic { get; }
         public byte Specific { get; }
     }

@@ -96,7 +96,7 @@ namespace Pridevex.ZWave.Communication
                 {
                     byte id = (byte)(i + 1);
                     byte[] info = Request(DataFrame.CommandType.ZWaveGetNodeProtocolInfo, new[] { id }, true);
-                    found.Add(new Node(id, info[3], info[4], info[5]));
+                    found.Add(new Node(id, info[4], info[5]));
                 }
             }
             nodes = found.ToArray();
