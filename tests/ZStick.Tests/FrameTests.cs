@@ -15,7 +15,7 @@ namespace ZStick.Tests
             Assert.Equal(new byte[] { 0x85, 0x01, 2 }, ZW_class.ZW_AssociationSetFrame(2, null));
             Assert.Equal(new byte[] { 0x85, 0x04, 3 }, ZW_class.ZW_AssociationRemoveFrame(3, 0));
             Assert.Equal(new byte[] { 0x75, 0x01, 1 }, ZW_class.ZW_ProtectionSetFrame(1));
-            Assert.Equal(new byte[] { 0x60, 0x06, 0, 2, 0x32, 0x01, 7 }, ZW_class.ZW_MULTI_INSTANCE_CMD_ENCAP(2, cmdClass.COMMAND_CLASS_METER, cmdMeter.cmds.METER_GET, 7));
+            Assert.Equal(new byte[] { 0x60, 0x06, 2, 0x32, 0x01, 7 }, ZW_class.ZW_MULTI_INSTANCE_CMD_ENCAP(2, cmdClass.COMMAND_CLASS_METER, cmdMeter.cmds.METER_GET, 7));
         }
 
         [Fact]

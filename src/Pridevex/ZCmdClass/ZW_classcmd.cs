@@ -553,19 +553,18 @@ namespace Pridevex.ZCmdClass
         }
 
         /// <summary>
-        /// Builds the seven-byte frame by hand with the channel at index 3 and the encapsulated
-        /// class, command and parameter after it. Index 2 is never assigned, so it keeps the
-        /// default 0.
+        /// Builds the six-byte frame by hand with the channel at index 2 and the encapsulated
+        /// class, command and parameter after it.
         /// </summary>
         public static byte[] ZW_MULTI_INSTANCE_CMD_ENCAP(byte channel, cmdClass cmdclass, cmdMeter.cmds cmdmeter, byte param)
         {            
-            byte[] myByte = new byte[7];
+            byte[] myByte = new byte[6];
             myByte[0] = (byte)cmdClass.COMMAND_CLASS_MULTI_INSTANCE;
             myByte[1] = (byte)cmdMultiInstance.cmds.MULTI_INSTANCE_CMD_ENCAP;
-            myByte[3] = channel;
-            myByte[4] = (byte)cmdclass;           
-            myByte[5] = (byte)cmdmeter;
-            myByte[6] = (byte)param;            
+            myByte[2] = channel;
+            myByte[3] = (byte)cmdclass;           
+            myByte[4] = (byte)cmdmeter;
+            myByte[5] = (byte)param;            
             // The single-argument FillCmd only copies the array, so the result has the same layout
             // as myByte.
             return FillCmd(myByte);   
