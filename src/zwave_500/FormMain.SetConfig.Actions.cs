@@ -50,6 +50,10 @@ namespace zwave_500
             public MemoryType memoryType;
             public MemoryCapacity memoryCapacity;
         }
+        /// <summary>
+        /// Set while a CheckedChanged handler puts its box back after a failed device call.
+        /// </summary>
+        private static bool reverting;
         #endregion
         #region function
         /// <summary>
@@ -89,6 +93,10 @@ namespace zwave_500
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         public static void OnCheckEnableConfigCheckedChanged(Object sender, EventArgs e)
         {
+            if (reverting)
+            {
+                return;
+            }
             // The checkbox has already flipped when this runs. The prior state is its negation,
             // and it is kept so the box can be put back if the device call throws.
             var chk = (CheckBox)sender;
@@ -103,9 +111,11 @@ namespace zwave_500
             catch (Exception ex)
             {
                 MessageBox.Show("Set Config Enable Error", "Exclamation", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // Setting Checked here raises CheckedChanged again. This handler then runs once
-                // more and sends the restored state to the device.
+                // Setting Checked here raises CheckedChanged again. reverting keeps this handler
+                // from sending the restored state, so a call that keeps failing is not repeated.
+                reverting = true;
                 chk.Checked = cherpreChkState;
+                reverting = false;
                 return;
 
             }
@@ -118,6 +128,10 @@ namespace zwave_500
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         public static void OnCheckLedOnOffCheckedChanged(Object sender, EventArgs e)
         {
+            if (reverting)
+            {
+                return;
+            }
             // Same revert pattern as the config-enable handler. The pre-change state is the
             // negation of the new one.
             var re_chk = (CheckBox)sender;
@@ -129,9 +143,11 @@ namespace zwave_500
             catch (Exception ex)
             {
                 MessageBox.Show("Set Led  Failure", "Exclamation", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // Assigning Checked re-enters the CheckedChanged handler, which sends the restored
-                // value to the device again.
+                // Assigning Checked re-enters the CheckedChanged handler, which returns at once
+                // while reverting is set.
+                reverting = true;
                 re_chk.Checked = chkState;
+                reverting = false;
                 return;
             }
 
@@ -257,7 +273,17 @@ namespace zwave_500
                     // Only min(file length, device capacity) bytes are written. Example: a 40 KB
                     // file on a 32 KB device writes the first 32768 bytes, while a 10 KB file on
                     // the same device writes 10240 bytes and leaves the rest of the NVM untouched.
-                    var ReadBuffer = File.ReadAllBytes(OutPut_Path);
+                    byte[] ReadBuffer;
+                    try
+                    {
+                        ReadBuffer = File.ReadAllBytes(OutPut_Path);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("Write Eeprom Failure", "Exclamation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        EnableControls(true);
+                        return;
+                    }
                     if(ReadBuffer.Length>(int)buffer.Length)
                         Array.Copy(ReadBuffer, 0, buffer, 0, (int)buffer.Length);
                     else
@@ -309,9 +335,9 @@ namespace zwave_500
                             try
                             {
                                 
-                                // The offset is cast to ushort for the call. On the first pass
-                                // Sentlength is 0 and BUFER_SIZE is 64.
-                                FormMain.applicationLayer.NVM_ext_write_long_buffer((ushort)Sentlength, subData, (ushort)BUFER_SIZE);
+                                // The whole offset is passed, as sendData's 24 bits carry it. On the
+                                // first pass Sentlength is 0 and BUFER_SIZE is 64.
+                                FormMain.applicationLayer.NVM_ext_write_long_buffer(Sentlength, subData, (ushort)BUFER_SIZE);
 
                             }
                             catch (Exception ex1)
@@ -319,7 +345,7 @@ namespace zwave_500
                                 // A failed chunk is retried once. A second exception goes to the
                                 // outer catch and aborts the whole write, leaving the NVM partly
                                 // written.
-                                FormMain.applicationLayer.NVM_ext_write_long_buffer((ushort)Sentlength, subData, (ushort)BUFER_SIZE);
+                                FormMain.applicationLayer.NVM_ext_write_long_buffer(Sentlength, subData, (ushort)BUFER_SIZE);
                             }
                             // Progress shows the offset of the chunk just sent, so the bar stops
                             // one chunk short of Maximum.
@@ -447,13 +473,13 @@ namespace zwave_500
                             Application.DoEvents();
                             try
                             {
-                                readBuffer = FormMain.applicationLayer.NVM_ext_read_long_buffer((ushort)index, (ushort)length);
+                                readBuffer = FormMain.applicationLayer.NVM_ext_read_long_buffer(index, (ushort)length);
                             }
                             catch (Exception ex1)
                             {
                                 // One retry per chunk. A second failure is handled by the outer
                                 // catch, which aborts without writing the file.
-                                readBuffer = FormMain.applicationLayer.NVM_ext_read_long_buffer((ushort)index, (ushort)length);
+                                readBuffer = FormMain.applicationLayer.NVM_ext_read_long_buffer(index, (ushort)length);
                             }
                             FormMainManager.Instance.FormMain.ProgressReadEeprom.Value = index;
                             // The reply is copied at the current offset using its own length. A
@@ -484,7 +510,16 @@ namespace zwave_500
 
                 // The file is written only after the whole device read succeeds. A failed read
                 // never leaves a partial dump on disk.
-                File.WriteAllBytes(OutPut_Path, buffer);
+                try
+                {
+                    File.WriteAllBytes(OutPut_Path, buffer);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Read Eeprom Error", "Exclamation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    EnableControls(true);
+                    return;
+                }
                 MessageBox.Show("Eeprom Read Finish", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 EnableControls(true);
             }
@@ -524,11 +559,18 @@ namespace zwave_500
           {
               MessageBox.Show("Invalid Key"); return;
           }
-            for (var i = 0; i < 16; i++)
+            try
             {
-                // Convert.ToByte with base 16 throws on a token that is not hex. That exception is
-                // not caught here.
-                key[i] = Convert.ToByte(ssAry[i], 16);
+                for (var i = 0; i < 16; i++)
+                {
+                    // Convert.ToByte with base 16 throws on a token that is not hex, which makes
+                    // the key invalid.
+                    key[i] = Convert.ToByte(ssAry[i], 16);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Invalid Key"); return;
             }
             // RetVal stays 0 if the call throws, so a failed call and a device reply of 0 show the
             // same message.

@@ -163,8 +163,8 @@ namespace zwave_500
         }
 
         /// <summary>
-        /// Only one port item stays ticked. The chosen name is saved to HKCU under COMPORT before
-        /// reconnecting, so it is remembered even if the connection fails.
+        /// Only one port item stays ticked. The chosen name is saved to HKCU under COMPORT and as
+        /// LastPort before reconnecting, so it is remembered even if the connection fails.
         /// </summary>
         private void menuPortSelected_Click(object sender, EventArgs e)
         {
@@ -179,6 +179,8 @@ namespace zwave_500
                 item2.Checked = true;
                 portName = item2.Text;
                 this.OurKey.SetValue(global::zwave_500.FormMain.RegEntries.COMPORT.ToString(), portName);
+                zwave_500.Properties.Settings.Default.LastPort = portName;
+                zwave_500.Properties.Settings.Default.Save();
 
                 Setup();
             }
@@ -403,6 +405,7 @@ namespace zwave_500
                             else
                             {
                                 Application.Exit();
+                                return;
                             }
                         }
                         FormMain.applicationLayer.ZWaveSetNodeInformation(1, 2, 1, new byte[] { 0x21 });
@@ -470,6 +473,7 @@ namespace zwave_500
                             else
                             {
                                 Application.Exit();
+                                return;
                             }
                         }
                         FormMain.applicationLayer.ZWaveSetNodeInformation(1, 2, 1, new byte[] { 0x21 });
@@ -819,7 +823,7 @@ namespace zwave_500
         /// <summary>
         /// Sends one request that lists several tags, then fills the settings controls from the
         /// reply. A null reply is taken to mean no stick is answering on the chosen port. Any
-        /// exception is swallowed, so a failed read leaves the controls unchanged.
+        /// exception is reported as a read error.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -855,7 +859,7 @@ namespace zwave_500
             }
             catch 
             {
-
+                MessageBox.Show("Read Config Error", "Exclamation", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -929,6 +933,8 @@ namespace zwave_500
                             break;
 
                         default:
+                            // An unknown tag ends the walk, as its entry's size is not known.
+                            val1 = data[0];
                             break;
                     }
                 }

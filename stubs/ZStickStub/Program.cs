@@ -1,7 +1,9 @@
 // Stand-in for the USB Z-Wave controller stick, which is a device and is not here. It answers the
 // serial-API requests of ../shared/STICK.md on its standard input and output, keeping its settings
 // and its NVM in memory. Run it behind a pseudo-terminal:
-//   socat pty,raw,echo=0,link=PATH EXEC:"mono ZStickStub.exe PATH"
+//   socat pty,raw,echo=0,link=PATH EXEC:"mono ZStickStub.exe PATH [CAPACITY]"
+// CAPACITY is the NVM capacity code it reports and holds (10 = 16 KB unless given, 16 = 32 KB,
+// 17 = 128 KB, 18 = 256 KB, 19 = 512 KB).
 // While it runs, PATH is listed under HKLM\HARDWARE\DEVICEMAP\SERIALCOMM, where the program looks
 // for serial ports; the entry is removed when its input ends or socat passes on its SIGTERM.
 using System;
@@ -19,11 +21,12 @@ namespace ZStickStub
     {
         private const string SerialComm = @"HARDWARE\DEVICEMAP\SERIALCOMM";
         private const byte SOF = 0x01, ACK = 0x06, NAK = 0x15;
-        private const int NvmSize = 16 * 1024;
+        private static readonly Dictionary<byte, int> capacityKilobytes = new Dictionary<byte, int> { { 10, 16 }, { 16, 32 }, { 17, 128 }, { 18, 256 }, { 19, 512 } };
 
         private static readonly Stream input = Console.OpenStandardInput();
         private static readonly Stream output = Console.OpenStandardOutput();
-        private static readonly byte[] nvm = new byte[NvmSize];
+        private static byte capacity = 10;
+        private static byte[] nvm;
         private static readonly Dictionary<byte, byte[]> settings = new Dictionary<byte, byte[]>();
         private static readonly Random random = new Random();
         private static int homeId = 0x00C0FFEE;
@@ -33,6 +36,11 @@ namespace ZStickStub
         public static int Main(string[] args)
         {
             UnixSignal terminate = new UnixSignal(Signum.SIGTERM);
+            if (args.Length > 1)
+            {
+                capacity = byte.Parse(args[1]);
+            }
+            nvm = new byte[capacityKilobytes[capacity] * 1024];
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey(SerialComm))
             {
                 key.SetValue(args[0], args[0]);
@@ -138,7 +146,7 @@ namespace ZStickStub
                     Send(Frame(0x00, func, new[] { payload[0] }));
                     break;
                 case 0x29:
-                    Respond(func, new byte[] { 0x20, 0xFF, 10 });
+                    Respond(func, new byte[] { 0x20, 0xFF, capacity });
                     break;
                 case 0x2A:
                     Respond(func, Slice(nvm, Offset(payload), (payload[3] << 8) | payload[4]));

@@ -78,6 +78,15 @@ namespace ZStick.Tests
                 Assert.Equal(new byte[] { 0, 7, 8, 9, 0 }, layer.NVM_ext_read_long_buffer(0x3EFF, 5));
                 layer.Close();
             }
+            // Past 64 KB the offset keeps its third byte, so the start of the NVM stays as it was.
+            using (new Stick(Port, capacity: 17))
+            {
+                ApplicationLayer layer = Connect();
+                Assert.Equal(1, layer.NVM_ext_write_long_buffer(0x10001, new byte[] { 7, 8 }, 2));
+                Assert.Equal(new byte[] { 0, 7, 8 }, layer.NVM_ext_read_long_buffer(0x10000, 3));
+                Assert.Equal(new byte[3], layer.NVM_ext_read_long_buffer(0, 3));
+                layer.Close();
+            }
         }
 
         [Fact]

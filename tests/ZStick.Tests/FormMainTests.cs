@@ -58,11 +58,13 @@ namespace ZStick.Tests
             using (Window window = new Window())
             {
                 Registry.CurrentUser.SetValue("COMPORT", "elsewhere");
+                zwave_500.Properties.Settings.Default.LastPort = "elsewhere";
                 window.On(() => window.Form.UpdateStatusText(""));
                 MenuItem port = window.On(() => window.Settings[0].MenuItems.Cast<MenuItem>().Single(item => item.Text == Port));
                 window.On(() => port.PerformClick());
                 Assert.Equal(new[] { Port }, window.On(() => window.Settings[0].MenuItems.Cast<MenuItem>().Where(item => item.Checked).Select(item => item.Text).ToArray()));
                 Assert.Equal(Port, Registry.CurrentUser.GetValue("COMPORT"));
+                Assert.Equal(Port, zwave_500.Properties.Settings.Default.LastPort);
                 Assert.Equal("Load ZStick Success", window.Status);
             }
         }

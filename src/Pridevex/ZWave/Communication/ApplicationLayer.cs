@@ -211,12 +211,12 @@ namespace Pridevex.ZWave.Communication
             return data;
         }
 
-        public byte[] NVM_ext_read_long_buffer(ushort offset, ushort length)
+        public byte[] NVM_ext_read_long_buffer(int offset, ushort length)
         {
             return Request(DataFrame.CommandType.NvmExtReadLongBuffer, NvmRequest(offset, length, null), true);
         }
 
-        public byte NVM_ext_write_long_buffer(ushort offset, byte[] data, ushort length)
+        public byte NVM_ext_write_long_buffer(int offset, byte[] data, ushort length)
         {
             return Request(DataFrame.CommandType.NvmExtWriteLongBuffer, NvmRequest(offset, length, data), true)[0];
         }
@@ -225,9 +225,10 @@ namespace Pridevex.ZWave.Communication
         /// A 24-bit offset and a 16-bit length, both MSB first, then the first length bytes of data
         /// when there are any to write.
         /// </summary>
-        private static byte[] NvmRequest(ushort offset, ushort length, byte[] data)
+        private static byte[] NvmRequest(int offset, ushort length, byte[] data)
         {
             byte[] payload = new byte[5 + (data == null ? 0 : length)];
+            payload[0] = (byte)(offset >> 16);
             payload[1] = (byte)(offset >> 8);
             payload[2] = (byte)offset;
             payload[3] = (byte)(length >> 8);

@@ -37,7 +37,7 @@ namespace Pridevex.ZWave.Communication
         byte[] Read_Config_All();
 
         byte[] Get_NVM_Manufacture();
-        byte[] NVM_ext_read_long_buffer(ushort offset, ushort length);
-        byte NVM_ext_write_long_buffer(ushort offset, byte[] data, ushort length);
+        byte[] NVM_ext_read_long_buffer(int offset, ushort length);
+        byte NVM_ext_write_long_buffer(int offset, byte[] data, ushort length);
     }
 }
