@@ -122,17 +122,16 @@ namespace zwave_500
         /// </summary>
         private void SetSkin()
         {
-            byte[] skinFile = global::zwave_500.Properties.Resources.IrisSkin2;
+            byte[] engineFile = global::zwave_500.Properties.Resources.IrisSkin2;
 
             string typeName = "Sunisoft.IrisSkin.SkinEngine";
             string propertyName = "SkinStream";
             object propertyValue = new MemoryStream(global::zwave_500.Properties.Resources.MacOS);
-            Assembly myassembly = Assembly.Load(skinFile);
-            object[] args = null;
-            Type telType = myassembly.GetType(typeName);
-            PropertyInfo prop = telType.GetProperty(propertyName);
-            object instance = Activator.CreateInstance(telType);
-            prop.SetValue(instance, propertyValue, args);
+            Assembly engineAssembly = Assembly.Load(engineFile);
+            Type engineType = engineAssembly.GetType(typeName);
+            PropertyInfo prop = engineType.GetProperty(propertyName);
+            object instance = Activator.CreateInstance(engineType);
+            prop.SetValue(instance, propertyValue, null);
         }
 
         /// <summary>
@@ -174,11 +173,11 @@ namespace zwave_500
                 {
                     item.Checked = false;
                 }
-                MenuItem item2 = (MenuItem)sender;
+                MenuItem chosen = (MenuItem)sender;
                 this.closePort = true;
-                item2.Checked = true;
-                portName = item2.Text;
-                this.OurKey.SetValue(global::zwave_500.FormMain.RegEntries.COMPORT.ToString(), portName);
+                chosen.Checked = true;
+                portName = chosen.Text;
+                this.OurKey.SetValue(RegEntries.COMPORT.ToString(), portName);
                 zwave_500.Properties.Settings.Default.LastPort = portName;
                 zwave_500.Properties.Settings.Default.Save();
 
@@ -351,14 +350,13 @@ namespace zwave_500
             {
                 this.UpdateStatusText("Application is Initializing Menu.");
                 this.portNames = PublicFunction.SortString(this.GetPortNames());
-                string str1 = "";
-                str1 = zwave_500.Properties.Settings.Default.LastPort;
+                string lastPort = zwave_500.Properties.Settings.Default.LastPort;
                 this.menuPort.MenuItems.Clear();
 
-                foreach (string str2 in this.portNames)
+                foreach (string name in this.portNames)
                 {
-                    MenuItem item = new MenuItem(str2);
-                    if (string.Compare(str2, str1, true) == 0)
+                    MenuItem item = new MenuItem(name);
+                    if (string.Compare(name, lastPort, true) == 0)
                     {
                         item.Checked = true;
                         portName = item.Text;
@@ -415,11 +413,11 @@ namespace zwave_500
                         // working directory. If the read fails, the catch below marks the load as
                         // failed even though the port is open.
                         FileVersionInfo version = FileVersionInfo.GetVersionInfo("zwave_500.exe");
-                        string str2 = "ZStick_G5 Tool " + version.FileMajorPart.ToString(CultureInfo.CurrentCulture).ToString() + "." + version.FileMinorPart.ToString(CultureInfo.CurrentCulture).ToString() 
+                        string title = "ZStick_G5 Tool " + version.FileMajorPart.ToString(CultureInfo.CurrentCulture) + "." + version.FileMinorPart.ToString(CultureInfo.CurrentCulture) 
                             + " Port Name:" + portName 
                             + " Chip Type:" + FormMain.applicationLayer.ChipType() 
                             + " Ver:" + this.ver;
-                        this.Text = str2;
+                        this.Text = title;
                         FormMain.bSetup = true;
                         this.UpdateStatusText("Load ZStick Success");
                         this.SetOprationLog(false, "Load ZStick Success");
@@ -480,8 +478,8 @@ namespace zwave_500
                         this.LoadData("Nodes copied from Z-Wave module");
 
                         FileVersionInfo version = FileVersionInfo.GetVersionInfo("zwave_500.exe");
-                        string str2 = "ZWave" + version.FileMajorPart.ToString(CultureInfo.CurrentCulture).ToString() + " " + version.FileMinorPart.ToString(CultureInfo.CurrentCulture).ToString() + " Port Name:" + portName + " Chip Type:" + FormMain.applicationLayer.ChipType() + " Ver:" + this.ver;
-                        this.Text = str2;
+                        string title = "ZWave" + version.FileMajorPart.ToString(CultureInfo.CurrentCulture) + " " + version.FileMinorPart.ToString(CultureInfo.CurrentCulture) + " Port Name:" + portName + " Chip Type:" + FormMain.applicationLayer.ChipType() + " Ver:" + this.ver;
+                        this.Text = title;
                         FormMain.bSetup = true;
                         this.UpdateStatusText("应用程序已成功载入控制器！");
                         this.SetOprationLog(false, "成功载入控制器");
@@ -528,12 +526,12 @@ namespace zwave_500
                 {
                     return this.FindLibrary();
                 }
-                bool flag = false;
-                if (this.OurKey.GetValue(global::zwave_500.FormMain.RegEntries.COMPORT.ToString()) != null)
+                bool found = false;
+                if (this.OurKey.GetValue(RegEntries.COMPORT.ToString()) != null)
                 {
-                    portName = (string)this.OurKey.GetValue(global::zwave_500.FormMain.RegEntries.COMPORT.ToString());
-                    flag = this.FindLibrary();
-                    if (flag)
+                    portName = (string)this.OurKey.GetValue(RegEntries.COMPORT.ToString());
+                    found = this.FindLibrary();
+                    if (found)
                     {
                         foreach (MenuItem item in this.menuPort.MenuItems)
                         {
@@ -550,20 +548,20 @@ namespace zwave_500
                         }
                     }
                 }
-                if (!flag)
+                if (!found)
                 {
-                    foreach (string str2 in this.portNames)
+                    foreach (string name in this.portNames)
                     {
-                        portName = str2;
-                        flag = this.FindLibrary();
-                        if (flag)
+                        portName = name;
+                        found = this.FindLibrary();
+                        if (found)
                         {
                             foreach (MenuItem item in this.menuPort.MenuItems)
                             {
-                                if (item.Text == str2)
+                                if (item.Text == name)
                                 {
                                     item.Checked = true;
-                                    this.OurKey.SetValue(global::zwave_500.FormMain.RegEntries.COMPORT.ToString(), portName);
+                                    this.OurKey.SetValue(RegEntries.COMPORT.ToString(), portName);
                                     zwave_500.Properties.Settings.Default.LastPort = portName;
                                     zwave_500.Properties.Settings.Default.Save();
                                 }
@@ -578,7 +576,7 @@ namespace zwave_500
                         }
                     }
                 }
-                return flag;
+                return found;
             }
             catch (Exception)
             {
@@ -604,12 +602,12 @@ namespace zwave_500
                 {
                     return this.FindLibrary();
                 }
-                bool flag = false;
-                if (this.OurKey.GetValue(global::zwave_500.FormMain.RegEntries.COMPORT.ToString()) != null)
+                bool found = false;
+                if (this.OurKey.GetValue(RegEntries.COMPORT.ToString()) != null)
                 {
-                    portName = (string)this.OurKey.GetValue(global::zwave_500.FormMain.RegEntries.COMPORT.ToString());
-                    flag = this.FindLibrary();
-                    if (flag)
+                    portName = (string)this.OurKey.GetValue(RegEntries.COMPORT.ToString());
+                    found = this.FindLibrary();
+                    if (found)
                     {
                         foreach (MenuItem item in this.menuPort.MenuItems)
                         {
@@ -626,20 +624,20 @@ namespace zwave_500
                         }
                     }
                 }
-                if (!flag)
+                if (!found)
                 {
-                    foreach (string str2 in this.portNames)
+                    foreach (string name in this.portNames)
                     {
-                        portName = str2;
-                        flag = this.FindLibrary();
-                        if (flag)
+                        portName = name;
+                        found = this.FindLibrary();
+                        if (found)
                         {
                             foreach (MenuItem item in this.menuPort.MenuItems)
                             {
-                                if (item.Text == str2)
+                                if (item.Text == name)
                                 {
                                     item.Checked = true;
-                                    this.OurKey.SetValue(global::zwave_500.FormMain.RegEntries.COMPORT.ToString(), portName);
+                                    this.OurKey.SetValue(RegEntries.COMPORT.ToString(), portName);
                                     zwave_500.Properties.Settings.Default.LastPort = portName;
                                     zwave_500.Properties.Settings.Default.Save();
                                 }
@@ -652,7 +650,7 @@ namespace zwave_500
                         }
                     }
                 }
-                return flag;
+                return found;
             }
             catch (Exception)
             {
@@ -721,7 +719,7 @@ namespace zwave_500
         /// </summary>
         public bool VerifyNodeInfo()
         {
-            bool flag = false;
+            bool verified = false;
             if (TXStatus.CompleteOk != FormMain.applicationLayer.ZWaveMemoryGetId(out homeId, out controllerNode))
             {
                 throw new Exception();
@@ -731,10 +729,10 @@ namespace zwave_500
                 Node node = FormMain.applicationLayer.GetNode(controllerNode);
                 if ((node != null) && ((node.Generic == 2) && (node.Specific <= 1)))
                 {
-                    flag = true;
+                    verified = true;
                 }
             }
-            return flag;
+            return verified;
         }
 
         /// <summary>
@@ -744,9 +742,9 @@ namespace zwave_500
         /// </summary>
         public string[] GetPortNames()
         {
-            RegistryKey key = null;
-            RegistryKey key2 = null;
-            string[] valueNames = null;
+            RegistryKey machine = null;
+            RegistryKey serialComm = null;
+            string[] ports = null;
             try
             {
                 // The read assertion is scoped to this key and reverted in the finally block,
@@ -754,40 +752,40 @@ namespace zwave_500
                 new RegistryPermission(RegistryPermissionAccess.Read, @"HKEY_LOCAL_MACHINE\HARDWARE\DEVICEMAP\SERIALCOMM").Assert();
                 try
                 {
-                    key = Registry.LocalMachine;
-                    key2 = key.OpenSubKey(@"HARDWARE\DEVICEMAP\SERIALCOMM", false);
-                    if (key2 != null)
+                    machine = Registry.LocalMachine;
+                    serialComm = machine.OpenSubKey(@"HARDWARE\DEVICEMAP\SERIALCOMM", false);
+                    if (serialComm != null)
                     {
-                        string[] names = key2.GetValueNames();
-                        valueNames = new string[names.Length];
+                        string[] names = serialComm.GetValueNames();
+                        ports = new string[names.Length];
                         for (int i = 0; i < names.Length; i++)
                         {
-                            valueNames[i] = (string)key2.GetValue(names[i]);
+                            ports[i] = (string)serialComm.GetValue(names[i]);
                         }
                     }
                 }
                 finally
                 {
-                    if (key != null)
+                    if (machine != null)
                     {
-                        key.Close();
+                        machine.Close();
                     }
-                    if (key2 != null)
+                    if (serialComm != null)
                     {
-                        key2.Close();
+                        serialComm.Close();
                     }
                     CodeAccessPermission.RevertAssert();
                 }
-                if (valueNames == null)
+                if (ports == null)
                 {
-                    valueNames = new string[0];
+                    ports = new string[0];
                 }
-                return valueNames;
+                return ports;
             }
             catch (Exception exception)
             {
                 MessageBox.Show("应用程序出错,详细信息：" + exception.Message);
-                return valueNames;
+                return ports;
             }
         }
 
@@ -1279,7 +1277,7 @@ namespace zwave_500
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = (System.Drawing.Image)global::zwave_500.Properties.Resources.捕获21;
+            this.pictureBox1.Image = global::zwave_500.Properties.Resources.捕获21;
             this.pictureBox1.Location = new Point(11, 2);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new Size(320, 92);
