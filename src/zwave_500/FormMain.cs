@@ -14,6 +14,7 @@ namespace zwave_500
     using System.Threading;
     using System.Windows.Forms;
     using Microsoft.Win32;
+    using Pridevex.ZCmdClass;
     using Pridevex.ZWave;
     using Pridevex.ZWave.Communication;
 
@@ -394,7 +395,7 @@ namespace zwave_500
                             if (MessageBox.Show("Unable to Verify NodeInfo on module" + Environment.NewLine + "Do you wish to reset module", "Error Verify module", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 // Node information is set before the reset as well as after it.
-                                FormMain.applicationLayer.ZWaveSetNodeInformation(1, 2, 1, new byte[] { 0x21 });
+                                FormMain.applicationLayer.ZWaveSetNodeInformation(1, (byte)GenericType.GENERIC_TYPE_STATIC_CONTROLLER, (byte)StaticController.SPECIFIC_TYPE_PC_CONTROLLER, new byte[] { (byte)cmdClass.COMMAND_CLASS_CONTROLLER_REPLICATION });
                                 this.SetOprationLog(false, "Resetting device");
                                 applicationLayer.ZWaveSetDefault();
                                 this.UpdateSucSisFlag();
@@ -406,7 +407,7 @@ namespace zwave_500
                                 return;
                             }
                         }
-                        FormMain.applicationLayer.ZWaveSetNodeInformation(1, 2, 1, new byte[] { 0x21 });
+                        FormMain.applicationLayer.ZWaveSetNodeInformation(1, (byte)GenericType.GENERIC_TYPE_STATIC_CONTROLLER, (byte)StaticController.SPECIFIC_TYPE_PC_CONTROLLER, new byte[] { (byte)cmdClass.COMMAND_CLASS_CONTROLLER_REPLICATION });
                         this.LoadData("Nodes copied from Z-Wave module");
 
                         // Reads the file version from a relative file name, so it depends on the
@@ -462,7 +463,7 @@ namespace zwave_500
                         {
                             if (MessageBox.Show("Unable to Verify NodeInfo on module" + Environment.NewLine + "Do you wish to reset module", "Error Verify module", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                FormMain.applicationLayer.ZWaveSetNodeInformation(1, 2, 1, new byte[] { 0x21 });
+                                FormMain.applicationLayer.ZWaveSetNodeInformation(1, (byte)GenericType.GENERIC_TYPE_STATIC_CONTROLLER, (byte)StaticController.SPECIFIC_TYPE_PC_CONTROLLER, new byte[] { (byte)cmdClass.COMMAND_CLASS_CONTROLLER_REPLICATION });
                                 this.SetOprationLog(false, "Resetting device");
                                 applicationLayer.ZWaveSetDefault();
                                 this.UpdateSucSisFlag();
@@ -474,7 +475,7 @@ namespace zwave_500
                                 return;
                             }
                         }
-                        FormMain.applicationLayer.ZWaveSetNodeInformation(1, 2, 1, new byte[] { 0x21 });
+                        FormMain.applicationLayer.ZWaveSetNodeInformation(1, (byte)GenericType.GENERIC_TYPE_STATIC_CONTROLLER, (byte)StaticController.SPECIFIC_TYPE_PC_CONTROLLER, new byte[] { (byte)cmdClass.COMMAND_CLASS_CONTROLLER_REPLICATION });
                         this.LoadData("Nodes copied from Z-Wave module");
 
                         FileVersionInfo version = FileVersionInfo.GetVersionInfo("zwave_500.exe");
@@ -727,7 +728,7 @@ namespace zwave_500
             if (controllerNode != 0)
             {
                 Node node = FormMain.applicationLayer.GetNode(controllerNode);
-                if ((node != null) && ((node.Generic == 2) && (node.Specific <= 1)))
+                if ((node != null) && ((node.Generic == (byte)GenericType.GENERIC_TYPE_STATIC_CONTROLLER) && (node.Specific <= (byte)StaticController.SPECIFIC_TYPE_PC_CONTROLLER)))
                 {
                     verified = true;
                 }
