@@ -100,13 +100,13 @@ namespace zwave_500
             // The checkbox has already flipped when this runs. The prior state is its negation,
             // and it is kept so the box can be put back if the device call throws.
             var chk = (CheckBox)sender;
-            var cherpreChkState = !chk.Checked;
+            var previousState = !chk.Checked;
             try
             {
-                var retVal = FormMain.applicationLayer.Set_Config_Enable((sender as CheckBox).Checked);
+                FormMain.applicationLayer.Set_Config_Enable(chk.Checked);
                 // While the configuration lock is on, the settings group is disabled, so the group
                 // always mirrors the inverse of this box.
-                FormMainManager.Instance.FormMain.GroupSetting.Enabled = !((CheckBox)sender).Checked;
+                FormMainManager.Instance.FormMain.GroupSetting.Enabled = !chk.Checked;
             }
             catch (Exception ex)
             {
@@ -114,7 +114,7 @@ namespace zwave_500
                 // Setting Checked here raises CheckedChanged again. reverting keeps this handler
                 // from sending the restored state, so a call that keeps failing is not repeated.
                 reverting = true;
-                chk.Checked = cherpreChkState;
+                chk.Checked = previousState;
                 reverting = false;
                 return;
 
@@ -134,11 +134,11 @@ namespace zwave_500
             }
             // Same revert pattern as the config-enable handler. The pre-change state is the
             // negation of the new one.
-            var re_chk = (CheckBox)sender;
-            var chkState = !(re_chk.Checked);
+            var chk = (CheckBox)sender;
+            var previousState = !chk.Checked;
             try
             {
-                var retVal = FormMain.applicationLayer.Set_Config_LedOnOff((sender as CheckBox).Checked);
+                FormMain.applicationLayer.Set_Config_LedOnOff(chk.Checked);
             }
             catch (Exception ex)
             {
@@ -146,7 +146,7 @@ namespace zwave_500
                 // Assigning Checked re-enters the CheckedChanged handler, which returns at once
                 // while reverting is set.
                 reverting = true;
-                re_chk.Checked = chkState;
+                chk.Checked = previousState;
                 reverting = false;
                 return;
             }
@@ -161,16 +161,16 @@ namespace zwave_500
         {
             // This Click handler issues the same device call as the CheckedChanged handler. If
             // both are wired to one box, a single click sends the LED setting twice.
-            var re_chk = (CheckBox)sender;
-            var chkState = !(re_chk.Checked);
+            var chk = (CheckBox)sender;
+            var previousState = !chk.Checked;
             try
             {
-                var retVal = FormMain.applicationLayer.Set_Config_LedOnOff((sender as CheckBox).Checked);
+                FormMain.applicationLayer.Set_Config_LedOnOff(chk.Checked);
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Set Led  Failure", "Exclamation", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                re_chk.Checked = chkState;
+                chk.Checked = previousState;
                 return;
             }
         }
@@ -207,9 +207,9 @@ namespace zwave_500
             // Controls are disabled before the path check. Every exit path below must call
             // EnableControls(true), or the form stays locked.
             EnableControls(false);
-            string OutPut_Path = OF_dialog.FileName;
+            string InPut_Path = OF_dialog.FileName;
             // An empty FileName means the dialog was cancelled.
-            if (string.IsNullOrEmpty(OutPut_Path))
+            if (string.IsNullOrEmpty(InPut_Path))
             {
                 EnableControls(true);
                 return;
@@ -220,8 +220,6 @@ namespace zwave_500
 
             byte[] buffer = null;
             var BUFER_SIZE = 64;
-            var send = new byte[1];
-            send[0] = 41;
             try
             {
                 data = FormMain.applicationLayer.Get_NVM_Manufacture();
@@ -268,7 +266,7 @@ namespace zwave_500
                 }
               
                 data = null;
-                if (!string.IsNullOrEmpty(OutPut_Path))
+                if (!string.IsNullOrEmpty(InPut_Path))
                 {
                     // Only min(file length, device capacity) bytes are written. Example: a 40 KB
                     // file on a 32 KB device writes the first 32768 bytes, while a 10 KB file on
@@ -276,7 +274,7 @@ namespace zwave_500
                     byte[] ReadBuffer;
                     try
                     {
-                        ReadBuffer = File.ReadAllBytes(OutPut_Path);
+                        ReadBuffer = File.ReadAllBytes(InPut_Path);
                     }
                     catch (Exception ex)
                     {
@@ -284,10 +282,10 @@ namespace zwave_500
                         EnableControls(true);
                         return;
                     }
-                    if(ReadBuffer.Length>(int)buffer.Length)
-                        Array.Copy(ReadBuffer, 0, buffer, 0, (int)buffer.Length);
+                    if(ReadBuffer.Length>buffer.Length)
+                        Array.Copy(ReadBuffer, 0, buffer, 0, buffer.Length);
                     else
-                        Array.Copy(ReadBuffer, 0, buffer, 0, (int)ReadBuffer.Length);
+                        Array.Copy(ReadBuffer, 0, buffer, 0, ReadBuffer.Length);
                     FormMainManager.Instance.FormMain.ProgressReadEeprom.Minimum = 0;
                     FormMainManager.Instance.FormMain.ProgressReadEeprom.Value = 0;
                     var subData = new byte[BUFER_SIZE];
@@ -320,23 +318,14 @@ namespace zwave_500
                                 // because that chunk is the last one, after which the loop ends.
                                 BUFER_SIZE = WriteLength - Sentlength;
                             }
-                            var sendData = new byte[5 + BUFER_SIZE];
-                            // sendData is laid out as a 24-bit big-endian offset followed by a
-                            // 16-bit big-endian length and the payload.
-                            sendData[0] = (byte)(Sentlength >> 16);
-                            sendData[1] = (byte)(Sentlength >> 8);
-                            sendData[2] = (byte)(Sentlength & 0xFF);
-                            sendData[3] = (byte)(BUFER_SIZE >> 8);
-                            sendData[4] = (byte)(BUFER_SIZE & 0xFF);
-                            Array.Copy(subData, 0, sendData, 5, BUFER_SIZE);
                             // DoEvents keeps the form responsive and lets the progress bar
                             // repaint, since the loop runs on the UI thread.
                             Application.DoEvents();
                             try
                             {
                                 
-                                // The whole offset is passed, as sendData's 24 bits carry it. On the
-                                // first pass Sentlength is 0 and BUFER_SIZE is 64.
+                                // The whole offset is passed. On the first pass Sentlength is 0 and
+                                // BUFER_SIZE is 64.
                                 FormMain.applicationLayer.NVM_ext_write_long_buffer(Sentlength, subData, (ushort)BUFER_SIZE);
 
                             }
@@ -362,8 +351,7 @@ namespace zwave_500
                         EnableControls(true);
                         return;
                     }
-                    send[0] = 8;
-                    
+
                     // The user is told to restart the application and replug the stick after a
                     // write.
                     MessageBox.Show("Eeprom Write Finish Restart Application and Replug Z-Stick ", "Exclamation", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -382,7 +370,6 @@ namespace zwave_500
             // Dumps the whole NVM to a .bin file. The size comes from the reported capacity code,
             // and the data is read in 64-byte (0x40) requests.
             EnableControls(false);
-            var request = new byte[5];
             int index = 0;
             int length = 0;
             byte[] data = null;
@@ -403,7 +390,6 @@ namespace zwave_500
                 return;
             }
 
-            var send = new byte[] { 41 };
             try
             {
                 data = FormMain.applicationLayer.Get_NVM_Manufacture();
@@ -463,13 +449,6 @@ namespace zwave_500
                         // Datalength. Example: 16 KB takes 256 requests.
                         while (index < Datalength)
                         {
-                            // request holds a 24-bit big-endian offset and a 16-bit length in the
-                            // same layout the write path builds.
-                            request[0] = (byte)(index >> 16);
-                            request[1] = (byte)(index >> 8);
-                            request[2] = (byte)(index & 0xFF);
-                            request[3] = (byte)(length >> 8);
-                            request[4] = (byte)(length & 0xFF);
                             Application.DoEvents();
                             try
                             {
@@ -603,7 +582,7 @@ namespace zwave_500
                 {
                     try
                     {
-                        byte RetVal = FormMain.applicationLayer.Set_Config_Default();
+                        FormMain.applicationLayer.Set_Config_Default();
                         
                     }
                     catch (Exception ex)
@@ -735,7 +714,7 @@ namespace zwave_500
             // CRC byte and value. The security key record (tag 243) carries 16 value bytes. The
             // CRC is read but not checked.
             var Crc8 = 0;
-            var Control = 0;
+            var Value = 0;
             var ValueLength = 0;
             var Counter = 1;
             var key = new byte[16];
@@ -751,36 +730,35 @@ namespace zwave_500
                         case 252:
                             Counter += 1;
                             Crc8 = data[Counter++];
-                            Control = data[Counter++];
+                            Value = data[Counter++];
                             ValueLength = Counter;
-                            FormMainManager.Instance.FormMain.CheckBox_Config_Enable.Checked = Convert.ToBoolean(Control);
+                            FormMainManager.Instance.FormMain.CheckBox_Config_Enable.Checked = Convert.ToBoolean(Value);
                             break;
                         case 81:
                             Counter += 1;
                             Crc8 = data[Counter++];
-                            Control = data[Counter++];
+                            Value = data[Counter++];
                             ValueLength = Counter;
-                            FormMainManager.Instance.FormMain.CheckBox_LedOnOff.Checked = Convert.ToBoolean(Control);
+                            FormMainManager.Instance.FormMain.CheckBox_LedOnOff.Checked = Convert.ToBoolean(Value);
                             break;
                         case 220:
                             Counter += 1;
                             Crc8 = data[Counter++];
-                            Control = data[Counter++];
+                            Value = data[Counter++];
                             ValueLength = Counter;
-                            FormMainManager.Instance.FormMain.Label_PowerLevel.Text = (Control).ToString();
+                            FormMainManager.Instance.FormMain.Label_PowerLevel.Text = Value.ToString();
                             break;
                         case 242:
                             Counter += 1;
                             Crc8 = data[Counter++];
-                            Control = data[Counter++];
+                            Value = data[Counter++];
                             ValueLength = Counter;
-                            FormMainManager.Instance.FormMain.CheckBox_Config_Security.Checked = Convert.ToBoolean(Control);
+                            FormMainManager.Instance.FormMain.CheckBox_Config_Security.Checked = Convert.ToBoolean(Value);
                             break;
                         case 243:
                             Counter += 1;
                             Crc8 = data[Counter++];
-                            int index = 0;
-                            index = Counter;
+                            int index = Counter;
                             // The box is cleared first, so each read shows the key once.
                             FormMainManager.Instance.FormMain.TextBox_ReadSeecurity.Text = "";
                             for (int i = 0; i < 16; i++)
