@@ -38,7 +38,7 @@ namespace zwave_500
         private Button btnSend;
         private Button btnSetDefaut;
         private Button btnWriteEprom;
-        private ComboBox cobcommand;
+        private ComboBox cobPowerLevel;
         private CheckBox chkEnable;
         private CheckBox chkLedOnOff;
         private CheckBox chkSecurity;
@@ -70,10 +70,10 @@ namespace zwave_500
         private Library lib;
         private Label lblPowerLevelValue;
         private MainMenu mainMenu;
-        private MenuItem menuItem1;
-        private MenuItem menuItem2;
-        private MenuItem menuItem3;
-        private MenuItem menuItem4;
+        private MenuItem menuHelp;
+        private MenuItem menuAbout;
+        private MenuItem menuSeparator;
+        private MenuItem menuExit;
         private MenuItem menuPort;
         private MenuItem menuSettings;
         private Node[] nodes;
@@ -108,7 +108,7 @@ namespace zwave_500
             this.chkEnable.Click += new EventHandler(SetConfigActions.OnCheckEnableConfigCheckedChanged);
             this.chkLedOnOff.Click += new EventHandler(SetConfigActions.OnCheckLedOnOFFClick);
             this.chkSecurity.CheckedChanged += new EventHandler(SetConfigActions.OnChkUseCurrentKey_CheckedChanged);
-            this.cobcommand.SelectedIndexChanged += new EventHandler(SetConfigActions.OnComboxSelectedIndexChanged);
+            this.cobPowerLevel.SelectedIndexChanged += new EventHandler(SetConfigActions.OnComboxSelectedIndexChanged);
             this.btnSetDefaut.Click += new EventHandler(SetConfigActions.OnButtonSetDefautClick);
             this.btnRead.Click += new EventHandler(SetConfigActions.OnButtonReadConfigClick);
             this.btnReadEeprom.Click += new EventHandler(SetConfigActions.OnButtonReadEepromClick);
@@ -141,16 +141,16 @@ namespace zwave_500
         /// </summary>
         private void FormMain_Load(object sender, EventArgs e)
         {
-            this.cobcommand.Items.Add("Power Level 1");
-            this.cobcommand.Items.Add("Power Level 2");
-            this.cobcommand.Items.Add("Power Level 3");
-            this.cobcommand.Items.Add("Power Level 4");
-            this.cobcommand.Items.Add("Power Level 5");
-            this.cobcommand.Items.Add("Power Level 6");
-            this.cobcommand.Items.Add("Power Level 7");
-            this.cobcommand.Items.Add("Power Level 8");
-            this.cobcommand.Items.Add("Power Level 9");
-            this.cobcommand.Items.Add("Power Level 10");
+            this.cobPowerLevel.Items.Add("Power Level 1");
+            this.cobPowerLevel.Items.Add("Power Level 2");
+            this.cobPowerLevel.Items.Add("Power Level 3");
+            this.cobPowerLevel.Items.Add("Power Level 4");
+            this.cobPowerLevel.Items.Add("Power Level 5");
+            this.cobPowerLevel.Items.Add("Power Level 6");
+            this.cobPowerLevel.Items.Add("Power Level 7");
+            this.cobPowerLevel.Items.Add("Power Level 8");
+            this.cobPowerLevel.Items.Add("Power Level 9");
+            this.cobPowerLevel.Items.Add("Power Level 10");
             this.LoadData();
         }
 
@@ -193,7 +193,7 @@ namespace zwave_500
         /// <summary>
         /// Settings > Exit closes the window, and FormMain_FormClosing then closes the port.
         /// </summary>
-        private void menuItem4_Click(object sender, EventArgs e)
+        private void menuExit_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -202,7 +202,7 @@ namespace zwave_500
         /// Help > About shows the title that Setup builds: tool version, port, chip type and
         /// library version.
         /// </summary>
-        private void menuItem2_Click(object sender, EventArgs e)
+        private void menuAbout_Click(object sender, EventArgs e)
         {
             MessageBox.Show(this.Text, "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -284,7 +284,7 @@ namespace zwave_500
         {
             get
             {
-                return this.cobcommand;
+                return this.cobPowerLevel;
             }
         }
 
@@ -844,9 +844,9 @@ namespace zwave_500
                 param[5] = 0xFC;
                 param[0x06] = 0xFF;
 
-                byte[] scema = FormMain.applicationLayer.ZWaveSendData(cmd, param,
+                byte[] reply = FormMain.applicationLayer.ZWaveSendData(cmd, param,
                                  Pridevex.ZWave.Communication.TXOption.TransmitOptionAcknowledge);
-                if (scema == null)
+                if (reply == null)
                 {
                     MessageBox.Show("Please Select Z-Stick Port",
                                     "Exclamation", System.Windows.Forms.MessageBoxButtons.OK,
@@ -854,7 +854,7 @@ namespace zwave_500
                     return;
                 }
 
-                this.phrase(scema);
+                this.phrase(reply);
             }
             catch 
             {
@@ -955,9 +955,9 @@ namespace zwave_500
             param[1] = 0x01;
             param[2] = value;
 
-            byte[] scema = FormMain.applicationLayer.ZWaveSendData(cmd, param,
+            byte[] reply = FormMain.applicationLayer.ZWaveSendData(cmd, param,
                              Pridevex.ZWave.Communication.TXOption.TransmitOptionAcknowledge);
-            if (scema == null)
+            if (reply == null)
             {
                 MessageBox.Show("Please Select Z-Stick Port",
                                 "Exclamation", System.Windows.Forms.MessageBoxButtons.OK,
@@ -987,10 +987,10 @@ namespace zwave_500
             this.mainMenu = new MainMenu(this.components);
             this.menuSettings = new MenuItem();
             this.menuPort = new MenuItem();
-            this.menuItem3 = new MenuItem();
-            this.menuItem4 = new MenuItem();
-            this.menuItem1 = new MenuItem();
-            this.menuItem2 = new MenuItem();
+            this.menuSeparator = new MenuItem();
+            this.menuExit = new MenuItem();
+            this.menuHelp = new MenuItem();
+            this.menuAbout = new MenuItem();
             this.groupBox1 = new GroupBox();
             this.chkUseKey = new CheckBox();
             this.txtReadSecurity = new TextBox();
@@ -1000,7 +1000,7 @@ namespace zwave_500
             this.label2 = new Label();
             this.btnSend = new Button();
             this.btnSetDefaut = new Button();
-            this.cobcommand = new ComboBox();
+            this.cobPowerLevel = new ComboBox();
             this.chkLedOnOff = new CheckBox();
             this.chkSecurity = new CheckBox();
             this.label1 = new Label();
@@ -1034,12 +1034,12 @@ namespace zwave_500
             // 
             // mainMenu
             // 
-            this.mainMenu.MenuItems.AddRange(new MenuItem[] { this.menuSettings, this.menuItem1 });
+            this.mainMenu.MenuItems.AddRange(new MenuItem[] { this.menuSettings, this.menuHelp });
             // 
             // menuSettings
             // 
             this.menuSettings.Index = 0;
-            this.menuSettings.MenuItems.AddRange(new MenuItem[] { this.menuPort, this.menuItem3, this.menuItem4 });
+            this.menuSettings.MenuItems.AddRange(new MenuItem[] { this.menuPort, this.menuSeparator, this.menuExit });
             this.menuSettings.ShowShortcut = false;
             this.menuSettings.Text = "&Settings";
             // 
@@ -1048,28 +1048,28 @@ namespace zwave_500
             this.menuPort.Index = 0;
             this.menuPort.Text = "&Port";
             // 
-            // menuItem3
+            // menuSeparator
             // 
-            this.menuItem3.Index = 1;
-            this.menuItem3.Text = "-";
+            this.menuSeparator.Index = 1;
+            this.menuSeparator.Text = "-";
             // 
-            // menuItem4
+            // menuExit
             // 
-            this.menuItem4.Index = 2;
-            this.menuItem4.Text = "&Exit";
-            this.menuItem4.Click += new EventHandler(this.menuItem4_Click);
+            this.menuExit.Index = 2;
+            this.menuExit.Text = "&Exit";
+            this.menuExit.Click += new EventHandler(this.menuExit_Click);
             // 
-            // menuItem1
+            // menuHelp
             // 
-            this.menuItem1.Index = 1;
-            this.menuItem1.MenuItems.AddRange(new MenuItem[] { this.menuItem2 });
-            this.menuItem1.Text = "&Help";
+            this.menuHelp.Index = 1;
+            this.menuHelp.MenuItems.AddRange(new MenuItem[] { this.menuAbout });
+            this.menuHelp.Text = "&Help";
             // 
-            // menuItem2
+            // menuAbout
             // 
-            this.menuItem2.Index = 0;
-            this.menuItem2.Text = "&About";
-            this.menuItem2.Click += new EventHandler(this.menuItem2_Click);
+            this.menuAbout.Index = 0;
+            this.menuAbout.Text = "&About";
+            this.menuAbout.Click += new EventHandler(this.menuAbout_Click);
             // 
             // groupBox1
             // 
@@ -1082,7 +1082,7 @@ namespace zwave_500
             this.groupBox1.Controls.Add(this.label2);
             this.groupBox1.Controls.Add(this.btnSend);
             this.groupBox1.Controls.Add(this.btnSetDefaut);
-            this.groupBox1.Controls.Add(this.cobcommand);
+            this.groupBox1.Controls.Add(this.cobPowerLevel);
             this.groupBox1.Controls.Add(this.chkLedOnOff);
             this.groupBox1.Controls.Add(this.chkSecurity);
             this.groupBox1.Controls.Add(this.label1);
@@ -1169,14 +1169,14 @@ namespace zwave_500
             this.btnSetDefaut.Text = "Default Setting";
             this.btnSetDefaut.UseVisualStyleBackColor = true;
             // 
-            // cobcommand
+            // cobPowerLevel
             // 
-            this.cobcommand.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cobcommand.FormattingEnabled = true;
-            this.cobcommand.Location = new Point(112, 40);
-            this.cobcommand.Name = "cobcommand";
-            this.cobcommand.Size = new Size(130, 20);
-            this.cobcommand.TabIndex = 5;
+            this.cobPowerLevel.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cobPowerLevel.FormattingEnabled = true;
+            this.cobPowerLevel.Location = new Point(112, 40);
+            this.cobPowerLevel.Name = "cobPowerLevel";
+            this.cobPowerLevel.Size = new Size(130, 20);
+            this.cobPowerLevel.TabIndex = 5;
             // 
             // chkLedOnOff
             // 
