@@ -715,15 +715,14 @@ namespace zwave_500
             // CRC is read but not checked.
             var Crc8 = 0;
             var Value = 0;
-            var ValueLength = 0;
+            var Parsed = 0;
             var Counter = 1;
-            var key = new byte[16];
             if (data != null)
             {
-                // ValueLength tracks the cursor after each record. The loop ends once the cursor
+                // Parsed tracks the cursor after each record. The loop ends once the cursor
                 // reaches data[0]. Example: data[0] = 7 with records 252 and 81 ends after the
                 // second record, at Counter 7.
-                while (ValueLength < data[0])
+                while (Parsed < data[0])
                 {
                     switch (data[Counter])
                     {
@@ -731,28 +730,28 @@ namespace zwave_500
                             Counter += 1;
                             Crc8 = data[Counter++];
                             Value = data[Counter++];
-                            ValueLength = Counter;
+                            Parsed = Counter;
                             FormMainManager.Instance.FormMain.CheckBox_Config_Enable.Checked = Convert.ToBoolean(Value);
                             break;
                         case 81:
                             Counter += 1;
                             Crc8 = data[Counter++];
                             Value = data[Counter++];
-                            ValueLength = Counter;
+                            Parsed = Counter;
                             FormMainManager.Instance.FormMain.CheckBox_LedOnOff.Checked = Convert.ToBoolean(Value);
                             break;
                         case 220:
                             Counter += 1;
                             Crc8 = data[Counter++];
                             Value = data[Counter++];
-                            ValueLength = Counter;
+                            Parsed = Counter;
                             FormMainManager.Instance.FormMain.Label_PowerLevel.Text = Value.ToString();
                             break;
                         case 242:
                             Counter += 1;
                             Crc8 = data[Counter++];
                             Value = data[Counter++];
-                            ValueLength = Counter;
+                            Parsed = Counter;
                             FormMainManager.Instance.FormMain.CheckBox_Config_Security.Checked = Convert.ToBoolean(Value);
                             break;
                         case 243:
@@ -766,12 +765,12 @@ namespace zwave_500
                                 FormMainManager.Instance.FormMain.TextBox_ReadSeecurity.Text += data[i + index].ToString("X2") + " ";
                                 Counter += 1;
                             }
-                            ValueLength = Counter;
+                            Parsed = Counter;
                             break;
                         default:
                             // An unknown tag stops parsing, because the cursor can no longer find
                             // the next record.
-                            ValueLength = data[0];
+                            Parsed = data[0];
                             break;
                     }
                 }

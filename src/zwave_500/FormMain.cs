@@ -866,21 +866,20 @@ namespace zwave_500
         /// <summary>
         /// Walks a reply laid out as a run of tag, length, value entries. data[0] is the end
         /// position, and index 1 is where the first tag sits. Each handled tag moves i past its
-        /// entry, and val1 records the new position so the loop can stop. For example, with data =
-        /// {4, 0x51, 1, 1}, the 0x51 branch reads length 1 and value 1, ticks the LED box and
-        /// leaves i = val1 = 4, which ends the loop.
+        /// entry, and parsed records the new position so the loop can stop. For example, with
+        /// data = {4, 0x51, 1, 1}, the 0x51 branch reads length 1 and value 1, ticks the LED box and
+        /// leaves i = parsed = 4, which ends the loop.
         /// </summary>
         private void phrase(byte[] data)
         {
             int len = 0;
             int val = 0;
-            int val1 = 0;
+            int parsed = 0;
             int i = 1;
-            byte[] val2 = new byte[16];
             if (data != null)
             {
                 // Stops once the read position reaches the end position stored in the first byte.
-                while (val1 < data[0])
+                while (parsed < data[0])
                 {
                     switch (data[i])
                     {
@@ -890,14 +889,14 @@ namespace zwave_500
                             // exactly one value byte after it.
                             len = data[i++];
                             val = data[i++];
-                            val1 = i;
+                            parsed = i;
                             CheckBox_LedOnOff.Checked = Convert.ToBoolean(val);
                             break;
                         case 0xF2:
                             i++;
                             len = data[i++];
                             val = data[i++];
-                            val1 = i;
+                            parsed = i;
                             CheckBox_Config_Security.Checked = Convert.ToBoolean(val);
                             break;
 
@@ -911,7 +910,7 @@ namespace zwave_500
                             {
                                 i++;
                             }
-                            val1 = i;
+                            parsed = i;
                             break;
 
                         // The raw byte is shown as a number in the power label, not as an index
@@ -920,7 +919,7 @@ namespace zwave_500
                             i++;
                             len = data[i++];
                             val = data[i++];
-                            val1 = i;
+                            parsed = i;
                             lblPowerLevelValue.Text = val.ToString();
                             break;
 
@@ -928,12 +927,12 @@ namespace zwave_500
                             i++;
                             len = data[i++];
                             val = data[i++];
-                            val1 = i;
+                            parsed = i;
                             break;
 
                         default:
                             // An unknown tag ends the walk, as its entry's size is not known.
-                            val1 = data[0];
+                            parsed = data[0];
                             break;
                     }
                 }
