@@ -290,18 +290,18 @@ namespace Pridevex.ZCmdClass
                 byte cValue2 = (byte)((setValue >> 16) & (0xFF));
                 byte cValue3 = (byte)((setValue >> 8) & (0xFF));
                 byte cValue4 = (byte)((setValue) & (0xFF));
-                return FillCmd((byte)cmdClass.COMMAND_CLASS_CONFIGURATION, (byte)cmdConfiguration.cmds.CONFIGURATION_SET, parmNo, (byte)4, cValue1, cValue2, cValue3, cValue4);
+                return FillCmd((byte)cmdClass.COMMAND_CLASS_CONFIGURATION, (byte)cmdConfiguration.cmds.CONFIGURATION_SET, parmNo, 4, cValue1, cValue2, cValue3, cValue4);
             }
             else if (size==2)
             {
                 byte cValue1 = (byte)((setValue >> 8) & (0xFF));
                 byte cValue2 = (byte)((setValue) & (0xFF));
-                return FillCmd((byte)cmdClass.COMMAND_CLASS_CONFIGURATION, (byte)cmdConfiguration.cmds.CONFIGURATION_SET, parmNo, (byte)2, cValue1, cValue2);
+                return FillCmd((byte)cmdClass.COMMAND_CLASS_CONFIGURATION, (byte)cmdConfiguration.cmds.CONFIGURATION_SET, parmNo, 2, cValue1, cValue2);
             }
             else
             {
                 byte cValue1 = (byte)((setValue) & (0xFF));
-                return FillCmd((byte)cmdClass.COMMAND_CLASS_CONFIGURATION, (byte)cmdConfiguration.cmds.CONFIGURATION_SET, parmNo, (byte)1, cValue1);
+                return FillCmd((byte)cmdClass.COMMAND_CLASS_CONFIGURATION, (byte)cmdConfiguration.cmds.CONFIGURATION_SET, parmNo, 1, cValue1);
             }
         }
 
@@ -564,7 +564,7 @@ namespace Pridevex.ZCmdClass
             myByte[2] = channel;
             myByte[3] = (byte)cmdclass;           
             myByte[4] = (byte)cmdmeter;
-            myByte[5] = (byte)param;            
+            myByte[5] = param;            
             // The single-argument FillCmd only copies the array, so the result has the same layout
             // as myByte.
             return FillCmd(myByte);   
